@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class SelfAnimCanvas : MonoBehaviour
+{
+    public enum TypeAnimation
+    {
+    }
+}
